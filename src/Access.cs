@@ -1,0 +1,584 @@
+namespace Access {
+    using System;
+    using System.Runtime.InteropServices;
+    
+    
+    /// TypeLibrary._Report2
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4176)))]
+    [System.Runtime.InteropServices.GuidAttribute("32A1C62A-D374-11D3-8D21-0050048383FB")]
+    public interface _Report2 : System.Collections.IEnumerable {
+        
+        /// <summary>
+        /// Members of this COM-imported dual interface have no managed body; each call goes to the
+        /// COM object. Their order in the declaration must match the vtable order in the type
+        /// library, so moving, inserting or removing a member shifts every later slot and sends
+        /// early-bound calls to the wrong method. The DispId must also stay as declared, because
+        /// late-bound callers dispatch by that number. The eight parameters are passed
+        /// positionally, so their order and types (short, floats, int) must not change.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(2118)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Circle([System.Runtime.InteropServices.InAttribute()] short flags, [System.Runtime.InteropServices.InAttribute()] float X, [System.Runtime.InteropServices.InAttribute()] float Y, [System.Runtime.InteropServices.InAttribute()] float radius, [System.Runtime.InteropServices.InAttribute()] int color, [System.Runtime.InteropServices.InAttribute()] float start, [System.Runtime.InteropServices.InAttribute()] float end, [System.Runtime.InteropServices.InAttribute()] float aspect);
+        
+        /// <summary>
+        /// The parameter order is flags, first point, second point, then color as an int. Swapping
+        /// x and y pairs still compiles but draws a different line, because COM receives the values
+        /// by position only.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(2152)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Line([System.Runtime.InteropServices.InAttribute()] short flags, [System.Runtime.InteropServices.InAttribute()] float x1, [System.Runtime.InteropServices.InAttribute()] float y1, [System.Runtime.InteropServices.InAttribute()] float x2, [System.Runtime.InteropServices.InAttribute()] float y2, [System.Runtime.InteropServices.InAttribute()] int color);
+        
+        /// <summary>
+        /// This takes the same leading flags short and trailing int color as Circle and Line. Keep
+        /// the signature matched to the type library, since a mismatch corrupts the stack on the
+        /// vtable call rather than failing at compile time.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(2117)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void PSet([System.Runtime.InteropServices.InAttribute()] short flags, [System.Runtime.InteropServices.InAttribute()] float X, [System.Runtime.InteropServices.InAttribute()] float Y, [System.Runtime.InteropServices.InAttribute()] int color);
+        
+        /// <summary>
+        /// Scale takes two corner points after the flags. This declaration must keep its place
+        /// between the drawing members, because its vtable slot is fixed by position in this
+        /// interface.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(2116)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Scale([System.Runtime.InteropServices.InAttribute()] short flags, [System.Runtime.InteropServices.InAttribute()] float x1, [System.Runtime.InteropServices.InAttribute()] float y1, [System.Runtime.InteropServices.InAttribute()] float x2, [System.Runtime.InteropServices.InAttribute()] float y2);
+        
+        /// Parameters: 
+        ///  Expr: [in] BSTR
+        ///Return Type: float
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2114)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        float TextWidth([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Expr);
+        
+        /// Parameters: 
+        ///  Expr: [in] BSTR
+        ///Return Type: float
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2115)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        float TextHeight([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Expr);
+        
+        /// Parameters: 
+        ///  Expr: [in] BSTR
+        ///Return Type: Void
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2153)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Print([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Expr);
+        
+        /// Parameters: 
+        ///  Index: [in] Variant
+        ///Return Type: _Section*
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2088)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        _Section get_Section([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
+        
+        /// Parameters: 
+        ///  Index: [in] int
+        ///Return Type: GroupLevel*
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2098)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        GroupLevel get_GroupLevel([System.Runtime.InteropServices.InAttribute()] int Index);
+        
+        /// <summary>
+        /// DISPID -4 is the standard COM identifier for a collection's enumerator. The custom
+        /// marshaler wraps the returned IEnumVARIANT as an IEnumerator, which is what lets a
+        /// foreach over the report (through IEnumerable) work. Changing the DISPID or dropping the
+        /// marshaler stops enumeration from binding.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(-4)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        System.Collections.IEnumerator GetEnumerator();
+        
+        /// Parameters: 
+        ///  bstrExpr: [in] BSTR
+        ///  ppsa: [in] SAFEARRAY(VARIANT)
+        ///Return Type: Variant
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(-5)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        object _Evaluate([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrExpr, [System.Runtime.InteropServices.InAttribute()] ref object[] ppsa);
+        
+        /// Parameters: 
+        ///  Left: [in] Variant
+        ///  Top: [in, optional] Variant
+        ///  Width: [in, optional] Variant
+        ///  Height: [in, optional] Variant
+        ///Return Type: Void
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2328)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Move([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Left, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Top, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Width, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Height);
+        
+        /// Parameters: 
+        ///  pRet: [in] Printer*
+        ///Return Type: void
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2365)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void let_Printer([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Printer pRet);
+    }
+    
+    /// EventInterfaceTypeLibrary._ReportEvents
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    [System.Runtime.InteropServices.GuidAttribute("BC9E4357-F037-11CD-8701-00AA003F0F07")]
+    public interface _ReportEvents {
+        
+        /// Parameters: 
+        ///  Cancel: [out] short*
+        ///Return Type: Void
+        ///
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Open(out short Cancel);
+        
+        /// Parameters: 
+        /// Return Type: Void
+        ///
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Close();
+        
+        /// Parameters: 
+        /// Return Type: Void
+        ///
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Activate();
+        
+        /// Parameters: 
+        /// Return Type: Void
+        ///
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Deactivate();
+        
+        /// Parameters: 
+        ///  DataErr: [in, out] short*
+        ///  Response: [out] short*
+        ///Return Type: Void
+        ///
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Error([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short DataErr, out short Response);
+        
+        /// Parameters: 
+        ///  Cancel: [out] short*
+        ///Return Type: Void
+        ///
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void NoData(out short Cancel);
+        
+        /// Parameters: 
+        /// Return Type: Void
+        ///
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Page();
+    }
+    
+    /// <summary>
+    /// The Open event's handler must assign Cancel on every path because it is an out parameter.
+    /// The value is marshaled back to the COM source after the handler returns. ComVisible(false)
+    /// keeps this delegate out of anything exported to COM. Its signature must match
+    /// _ReportEvents.Open exactly, or the event sink cannot forward the call.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _ReportEvents_OpenEventHandler(out short Cancel);
+    
+    /// <summary>
+    /// Close carries no arguments, so this delegate must stay parameterless to match
+    /// _ReportEvents.Close.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _ReportEvents_CloseEventHandler();
+    
+    /// <summary>
+    /// Activate carries no arguments; this signature must match _ReportEvents.Activate.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _ReportEvents_ActivateEventHandler();
+    
+    /// <summary>
+    /// Deactivate carries no arguments; this signature must match _ReportEvents.Deactivate.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _ReportEvents_DeactivateEventHandler();
+    
+    /// <summary>
+    /// DataErr is in/out, so the handler sees the incoming value and may overwrite it. Response is
+    /// out only, so it must be assigned on every path before returning. Both values travel back to
+    /// the COM source, and the ref/out pattern must mirror _ReportEvents.Error.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _ReportEvents_ErrorEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short DataErr, out short Response);
+    
+    /// <summary>
+    /// As with Open, Cancel is out only, so every handler path must set it. The signature must stay
+    /// identical to _ReportEvents.NoData.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _ReportEvents_NoDataEventHandler(out short Cancel);
+    
+    /// <summary>
+    /// Page carries no arguments; this signature must match _ReportEvents.Page.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _ReportEvents_PageEventHandler();
+    
+    /// TypeLibrary._Section
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4304)))]
+    [System.Runtime.InteropServices.GuidAttribute("331FDCFC-CF31-11CD-8701-00AA003F0F07")]
+    public interface _Section {
+        
+        /// Parameters: 
+        ///  dispid: [in] int (32-bit signed integer)
+        ///Return Type: VARIANT_BOOL (short)
+        /// 
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2448)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
+    }
+    
+    /// EventInterfaceTypeLibrary._SectionEvents
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    [System.Runtime.InteropServices.GuidAttribute("BC9E4353-F037-11CD-8701-00AA003F0F07")]
+    public interface _SectionEvents {
+        
+        /// Parameters: 
+        /// Return Type: Void
+        ///
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Click();
+        
+        /// Parameters: 
+        ///  Cancel: [out] short*
+        ///Return Type: Void
+        ///
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void DblClick(out short Cancel);
+        
+        /// Parameters: 
+        ///  Button: [in, out] short*
+        ///  Shift: [in, out] short*
+        ///  X: [in, out] float*
+        ///  Y: [in, out] float*
+        ///Return Type: Void
+        ///
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void MouseDown([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Button, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Shift, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float X, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float Y);
+        
+        /// Parameters: 
+        ///  Button: [in, out] short*
+        ///  Shift: [in, out] short*
+        ///  X: [in, out] float*
+        ///  Y: [in, out] float*
+        ///Return Type: Void
+        ///
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void MouseMove([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Button, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Shift, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float X, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float Y);
+        
+        /// Parameters: 
+        ///  Button: [in, out] short*
+        ///  Shift: [in, out] short*
+        ///  X: [in, out] float*
+        ///  Y: [in, out] float*
+        ///Return Type: Void
+        ///
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void MouseUp([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Button, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Shift, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float X, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float Y);
+    }
+    
+    /// <summary>
+    /// Click carries no arguments; this signature must match _SectionEvents.Click.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _SectionEvents_ClickEventHandler();
+    
+    /// <summary>
+    /// Cancel is out only and must be assigned by the handler. The signature mirrors
+    /// _SectionEvents.DblClick.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _SectionEvents_DblClickEventHandler(out short Cancel);
+    
+    /// <summary>
+    /// All four arguments are in/out, so the handler reads the values supplied by the source and
+    /// any change it makes is marshaled back. Button and Shift are shorts while X and Y are floats,
+    /// and this must match _SectionEvents.MouseDown position for position.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _SectionEvents_MouseDownEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Button, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Shift, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float X, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float Y);
+    
+    /// <summary>
+    /// This has the same in/out shape as MouseDown. The order Button, Shift, X, Y must match
+    /// _SectionEvents.MouseMove.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _SectionEvents_MouseMoveEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Button, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Shift, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float X, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float Y);
+    
+    /// <summary>
+    /// This has the same in/out shape as MouseDown and MouseMove. The signature must match
+    /// _SectionEvents.MouseUp.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _SectionEvents_MouseUpEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Button, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Shift, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float X, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float Y);
+    
+    /// EventInterfaceTypeLibrary._SectionInReportEvents
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    [System.Runtime.InteropServices.GuidAttribute("BC9E4361-F037-11CD-8701-00AA003F0F07")]
+    public interface _SectionInReportEvents {
+        
+        /// Parameters: 
+        ///  Cancel: [out] short*
+        ///  FormatCount: [in, out] short*
+        ///Return Type: Void
+        ///
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Format(out short Cancel, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short FormatCount);
+        
+        /// Parameters: 
+        ///  Cancel: [out] short*
+        ///  PrintCount: [in, out] short*
+        ///Return Type: Void
+        ///
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Print(out short Cancel, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short PrintCount);
+        
+        /// Parameters: 
+        /// Return Type: Void
+        ///
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Retreat();
+    }
+    
+    /// <summary>
+    /// Cancel is out only and must always be assigned. FormatCount is in/out, so the handler
+    /// receives the current count and may change it. The parameter order must match
+    /// _SectionInReportEvents.Format.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _SectionInReportEvents_FormatEventHandler(out short Cancel, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short FormatCount);
+    
+    /// <summary>
+    /// This has the same pattern as Format: Cancel is out only, and PrintCount is in/out. It must
+    /// match _SectionInReportEvents.Print exactly.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _SectionInReportEvents_PrintEventHandler(out short Cancel, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short PrintCount);
+    
+    /// <summary>
+    /// Retreat carries no arguments; this signature must match _SectionInReportEvents.Retreat.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _SectionInReportEvents_RetreatEventHandler();
+    
+    /// TypeLibrary._SmartTag
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("9D2AB5D3-CD72-4A9A-A72E-2B3492CBD0AE")]
+    public interface _SmartTag {
+        
+        /// Parameters: 
+        /// Return Type: Void
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2063)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Delete();
+        
+        /// Parameters: 
+        ///  dispid: [in] int (32-bit signed integer)
+        ///Return Type: VARIANT_BOOL (short)
+        /// 
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2448)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
+    }
+    
+    /// TypeLibrary._SmartTagAction
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("1560BE9F-0718-42BE-BB2B-D6706593AC40")]
+    public interface _SmartTagAction {
+        
+        /// Parameters: 
+        /// Return Type: Void
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2444)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Execute();
+        
+        /// Parameters: 
+        ///  dispid: [in] int (32-bit signed integer)
+        ///Return Type: VARIANT_BOOL (short)
+        /// 
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2448)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
+    }
+    
+    /// TypeLibrary._SmartTagActions
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("3836C9EC-E9CB-4817-A738-50B4DD3DDD8D")]
+    public interface _SmartTagActions : System.Collections.IEnumerable {
+        
+        /// Parameters: 
+        ///Return Type: IUnknown*
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(-4)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        System.Collections.IEnumerator GetEnumerator();
+        
+        /// Parameters: 
+        ///  dispid: [in] int (32-bit signed integer)
+        ///Return Type: VARIANT_BOOL (short)
+        /// 
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2448)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
+    }
+    
+    /// TypeLibrary._SmartTagProperty
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Reflection.DefaultMemberAttribute("Value")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("6A3308EA-73DF-436A-A826-41A1F02186C4")]
+    public interface _SmartTagProperty {
+        
+        /// Parameters: 
+        /// Return Type: Void
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2063)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void Delete();
+        
+        /// Parameters: 
+        ///  dispid: [in] int (32-bit signed integer)
+        ///Return Type: VARIANT_BOOL (short)
+        /// 
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2448)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
+    }
+    
+    /// TypeLibrary._SmartTagProperties
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("3A6A13FF-1162-461D-899C-768D025119FB")]
+    public interface _SmartTagProperties : System.Collections.IEnumerable {
+        
+        /// Parameters: 
+        ///  Name: [in] BSTR
+        ///  Value: [in] Variant
+        ///Return Type: SmartTagProperty*
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2191)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        SmartTagProperty Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Value);
+        
+        /// Parameters: 
+        ///Return Type: IUnknown*
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(-4)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        System.Collections.IEnumerator GetEnumerator();
+        
+        /// Parameters: 
+        ///  dispid: [in] int (32-bit signed integer)
+        ///Return Type: VARIANT_BOOL (short)
+        /// 
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2448)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
+    }
+    
+    /// TypeLibrary._SmartTags
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("B1F7DE76-AE97-48D9-A4FD-2C172B2BD7A9")]
+    public interface _SmartTags : System.Collections.IEnumerable {
+        
+        /// Parameters: 
+        ///  Name: [in] BSTR
+        ///Return Type: SmartTag*
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2191)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        SmartTag Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
+        
+        /// Parameters: 
+        ///Return Type: IUnknown*
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(-4)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        System.Collections.IEnumerator GetEnumerator();
+        
+        /// Parameters: 
+        ///  dispid: [in] int (32-bit signed integer)
+        ///Return Type: VARIANT_BOOL (short)
+        /// 
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2448)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
+    }
+    
+    /// _SectionInReportClass
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Access._SectionInReportEvents\0\0")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(34)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.GuidAttribute("BC9E4360-F037-11CD-8701-00AA003F0F07")]
+    public class _SectionInReportClass : _Section, _SectionInReport, _SectionInReportEvents_Event {
+        
+        /// Parameters: 
+        ///  dispid: [in] int (32-bit signed integer)
+        ///Return Type: VARIANT_BOOL (short)
+        /// 
+        ///
+        [System.Runtime.InteropServices.DispIdAttribute(2448)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
+    }
+}
