@@ -136,6 +136,26 @@ namespace Access {
         void let_Printer([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Printer pRet);
     }
     
+    /// <summary>
+    /// A group level of a report, as _Report2.get_GroupLevel returns it. No member of it is
+    /// called here, so it declares none; its GUID is this library's own.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("A565C7C6-4A44-4683-B8F8-944FDD8EBC58")]
+    public interface GroupLevel {
+    }
+    
+    /// <summary>
+    /// A printer, as _Report2.let_Printer takes it. No member of it is called here, so it
+    /// declares none; its GUID is this library's own.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.GuidAttribute("BB937B56-0A9C-4C73-B80B-0A8D263031CE")]
+    public interface Printer {
+    }
+    
     /// EventInterfaceTypeLibrary._ReportEvents
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
@@ -393,6 +413,24 @@ namespace Access {
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _SectionInReportEvents_RetreatEventHandler();
     
+    /// <summary>
+    /// The events of _SectionInReportEvents, one for each of its methods, with the delegates
+    /// declared above.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    public interface _SectionInReportEvents_Event {
+        
+        /// Format: Cancel [out], FormatCount [in, out]
+        event _SectionInReportEvents_FormatEventHandler Format;
+        
+        /// Print: Cancel [out], PrintCount [in, out]
+        event _SectionInReportEvents_PrintEventHandler Print;
+        
+        /// Retreat: no arguments
+        event _SectionInReportEvents_RetreatEventHandler Retreat;
+    }
+    
     /// TypeLibrary._SmartTag
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
@@ -415,6 +453,14 @@ namespace Access {
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
+    }
+    
+    /// <summary>
+    /// The coclass interface of _SmartTag, as _SmartTags.Add returns it.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("9D2AB5D3-CD72-4A9A-A72E-2B3492CBD0AE")]
+    public interface SmartTag : _SmartTag {
     }
     
     /// TypeLibrary._SmartTagAction
@@ -492,6 +538,14 @@ namespace Access {
         bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
     }
     
+    /// <summary>
+    /// The coclass interface of _SmartTagProperty, as _SmartTagProperties.Add returns it.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("6A3308EA-73DF-436A-A826-41A1F02186C4")]
+    public interface SmartTagProperty : _SmartTagProperty {
+    }
+    
     /// TypeLibrary._SmartTagProperties
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
@@ -563,6 +617,16 @@ namespace Access {
         bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
     }
     
+    /// <summary>
+    /// The coclass interface of _SectionInReportClass: a section with the events of
+    /// _SectionInReportEvents.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(_SectionInReportClass))]
+    [System.Runtime.InteropServices.GuidAttribute("331FDCFC-CF31-11CD-8701-00AA003F0F07")]
+    public interface _SectionInReport : _Section, _SectionInReportEvents_Event {
+    }
+    
     /// _SectionInReportClass
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Access._SectionInReportEvents\0\0")]
@@ -580,5 +644,14 @@ namespace Access {
         [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
+        
+        /// Format: Cancel [out], FormatCount [in, out]
+        public virtual extern event _SectionInReportEvents_FormatEventHandler Format;
+        
+        /// Print: Cancel [out], PrintCount [in, out]
+        public virtual extern event _SectionInReportEvents_PrintEventHandler Print;
+        
+        /// Retreat: no arguments
+        public virtual extern event _SectionInReportEvents_RetreatEventHandler Retreat;
     }
 }
