@@ -41,6 +41,25 @@ foreach (_SmartTagAction each in (_SmartTagActions)hostTags.Items[0].Actions) {
 person.Delete();
 Console.WriteLine($"IsMemberSafe(2063 Delete): {date.IsMemberSafe(2063)}; IsMemberSafe(1): {date.IsMemberSafe(1)}");
 
+// Events: a handler on one event of each _Event interface, raised by the host.
+var detail = host.Sections[0];
+Events.Of<_SectionInReportEvents_Event>(detail).Format += (out short cancel, ref short formatCount) => {
+    cancel = 1;
+    formatCount++;
+};
+Events.Of<_ReportEvents_Event>(host).NoData += (out short cancel) => cancel = 1;
+Events.Of<_SectionEvents_Event>(detail).MouseDown += (ref short button, ref short shift, ref float x, ref float y) => {
+    Console.WriteLine($"MouseDown handler got button {button}, shift {shift} at {x}, {y}");
+    x = 0;
+    y = 0;
+};
+short formatCancel = 0, formatCount = 1, noDataCancel = 0, button = 1, shift = 2;
+float x = 40, y = 50;
+detail.Raise<_SectionInReportEvents>(sink => sink.Format(out formatCancel, ref formatCount));
+host.Raise<_ReportEvents>(sink => sink.NoData(out noDataCancel));
+detail.Raise<_SectionEvents>(sink => sink.MouseDown(ref button, ref shift, ref x, ref y));
+Console.WriteLine($"Format answered Cancel {formatCancel}, FormatCount {formatCount}; NoData answered Cancel {noDataCancel}; MouseDown answered {x}, {y}");
+
 Console.WriteLine("The host recorded:");
 host.PageLog.ForEach(line => Console.WriteLine($"  page: {line.Replace("\n", "\\n")}"));
 Console.WriteLine($"  moved to: {host.Left}, {host.Top}, {host.Width} x {host.Height}; printer: {host.Printer}");

@@ -259,6 +259,36 @@ namespace Access {
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ReportEvents_PageEventHandler();
     
+    /// <summary>
+    /// The events of _ReportEvents, one for each of its methods, with the delegates declared above.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_ReportEvents), typeof(_ReportEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    public interface _ReportEvents_Event {
+        
+        /// Open: Cancel [out]
+        event _ReportEvents_OpenEventHandler Open;
+        
+        /// Close: no arguments
+        event _ReportEvents_CloseEventHandler Close;
+        
+        /// Activate: no arguments
+        event _ReportEvents_ActivateEventHandler Activate;
+        
+        /// Deactivate: no arguments
+        event _ReportEvents_DeactivateEventHandler Deactivate;
+        
+        /// Error: DataErr [in, out], Response [out]
+        event _ReportEvents_ErrorEventHandler Error;
+        
+        /// NoData: Cancel [out]
+        event _ReportEvents_NoDataEventHandler NoData;
+        
+        /// Page: no arguments
+        event _ReportEvents_PageEventHandler Page;
+    }
+    
     /// TypeLibrary._Section
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4304)))]
@@ -362,6 +392,30 @@ namespace Access {
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _SectionEvents_MouseUpEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Button, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Shift, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float X, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float Y);
     
+    /// <summary>
+    /// The events of _SectionEvents, one for each of its methods, with the delegates declared above.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_SectionEvents), typeof(_SectionEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    public interface _SectionEvents_Event {
+        
+        /// Click: no arguments
+        event _SectionEvents_ClickEventHandler Click;
+        
+        /// DblClick: Cancel [out]
+        event _SectionEvents_DblClickEventHandler DblClick;
+        
+        /// MouseDown: Button, Shift, X, Y [in, out]
+        event _SectionEvents_MouseDownEventHandler MouseDown;
+        
+        /// MouseMove: Button, Shift, X, Y [in, out]
+        event _SectionEvents_MouseMoveEventHandler MouseMove;
+        
+        /// MouseUp: Button, Shift, X, Y [in, out]
+        event _SectionEvents_MouseUpEventHandler MouseUp;
+    }
+    
     /// EventInterfaceTypeLibrary._SectionInReportEvents
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
@@ -417,6 +471,7 @@ namespace Access {
     /// The events of _SectionInReportEvents, one for each of its methods, with the delegates
     /// declared above.
     /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_SectionInReportEvents), typeof(_SectionInReportEvents_EventProvider))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
     public interface _SectionInReportEvents_Event {
@@ -653,5 +708,297 @@ namespace Access {
         
         /// Retreat: no arguments
         public virtual extern event _SectionInReportEvents_RetreatEventHandler Retreat;
+    }
+    
+    /// <summary>
+    /// What the three event providers share: each handler added is advised as a sink of its own
+    /// at the host object's connection point for the source interface, found when the first
+    /// handler is added, and its cookie is kept; removing a handler unadvises that sink alone,
+    /// removing one never added does nothing, and Dispose unadvises every sink left.
+    /// </summary>
+    internal abstract class _EventProvider : System.IDisposable {
+        
+        private readonly System.Runtime.InteropServices.ComTypes.IConnectionPointContainer container;
+        
+        private readonly System.Guid source;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
+        
+        private readonly System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<System.Delegate, int>> cookies = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<System.Delegate, int>>();
+        
+        protected _EventProvider(object host, System.Type source) {
+            this.container = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)host;
+            this.source = source.GUID;
+        }
+        
+        protected void Advise(System.Delegate handler, object sink) {
+            if (this.connectionPoint == null) {
+                System.Guid source = this.source;
+                this.container.FindConnectionPoint(ref source, out this.connectionPoint);
+            }
+            this.connectionPoint.Advise(sink, out int cookie);
+            this.cookies.Add(new System.Collections.Generic.KeyValuePair<System.Delegate, int>(handler, cookie));
+        }
+        
+        protected void Unadvise(System.Delegate handler) {
+            int index = this.cookies.FindLastIndex(entry => entry.Key.Equals(handler));
+            if (index >= 0) {
+                this.connectionPoint.Unadvise(this.cookies[index].Value);
+                this.cookies.RemoveAt(index);
+            }
+        }
+        
+        public void Dispose() {
+            foreach (System.Collections.Generic.KeyValuePair<System.Delegate, int> entry in this.cookies) {
+                this.connectionPoint.Unadvise(entry.Value);
+            }
+            this.cookies.Clear();
+        }
+    }
+    
+    /// <summary>
+    /// Joins the events of _ReportEvents_Event to a host object: each handler added gets a sink of its
+    /// own at the object's _ReportEvents connection point.
+    /// </summary>
+    internal sealed class _ReportEvents_EventProvider : _EventProvider, _ReportEvents_Event {
+        
+        public _ReportEvents_EventProvider(object host) : base(host, typeof(_ReportEvents)) {
+        }
+        
+        public event _ReportEvents_OpenEventHandler Open {
+            add { this.Advise(value, new _ReportEvents_SinkHelper { OpenHandler = value }); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event _ReportEvents_CloseEventHandler Close {
+            add { this.Advise(value, new _ReportEvents_SinkHelper { CloseHandler = value }); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event _ReportEvents_ActivateEventHandler Activate {
+            add { this.Advise(value, new _ReportEvents_SinkHelper { ActivateHandler = value }); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event _ReportEvents_DeactivateEventHandler Deactivate {
+            add { this.Advise(value, new _ReportEvents_SinkHelper { DeactivateHandler = value }); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event _ReportEvents_ErrorEventHandler Error {
+            add { this.Advise(value, new _ReportEvents_SinkHelper { ErrorHandler = value }); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event _ReportEvents_NoDataEventHandler NoData {
+            add { this.Advise(value, new _ReportEvents_SinkHelper { NoDataHandler = value }); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event _ReportEvents_PageEventHandler Page {
+            add { this.Advise(value, new _ReportEvents_SinkHelper { PageHandler = value }); }
+            remove { this.Unadvise(value); }
+        }
+    }
+    
+    /// <summary>
+    /// A sink of _ReportEvents that forwards each call to its handler, where one is set; where none
+    /// is, it answers 0 in each out parameter and leaves the in/out ones as they came.
+    /// </summary>
+    internal sealed class _ReportEvents_SinkHelper : _ReportEvents {
+        
+        public _ReportEvents_OpenEventHandler OpenHandler;
+        
+        public _ReportEvents_CloseEventHandler CloseHandler;
+        
+        public _ReportEvents_ActivateEventHandler ActivateHandler;
+        
+        public _ReportEvents_DeactivateEventHandler DeactivateHandler;
+        
+        public _ReportEvents_ErrorEventHandler ErrorHandler;
+        
+        public _ReportEvents_NoDataEventHandler NoDataHandler;
+        
+        public _ReportEvents_PageEventHandler PageHandler;
+        
+        public void Open(out short Cancel) {
+            if (this.OpenHandler != null) {
+                this.OpenHandler(out Cancel);
+            }
+            else {
+                Cancel = 0;
+            }
+        }
+        
+        public void Close() {
+            this.CloseHandler?.Invoke();
+        }
+        
+        public void Activate() {
+            this.ActivateHandler?.Invoke();
+        }
+        
+        public void Deactivate() {
+            this.DeactivateHandler?.Invoke();
+        }
+        
+        public void Error([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short DataErr, out short Response) {
+            if (this.ErrorHandler != null) {
+                this.ErrorHandler(ref DataErr, out Response);
+            }
+            else {
+                Response = 0;
+            }
+        }
+        
+        public void NoData(out short Cancel) {
+            if (this.NoDataHandler != null) {
+                this.NoDataHandler(out Cancel);
+            }
+            else {
+                Cancel = 0;
+            }
+        }
+        
+        public void Page() {
+            this.PageHandler?.Invoke();
+        }
+    }
+    
+    /// <summary>
+    /// Joins the events of _SectionEvents_Event to a host object: each handler added gets a sink of its
+    /// own at the object's _SectionEvents connection point.
+    /// </summary>
+    internal sealed class _SectionEvents_EventProvider : _EventProvider, _SectionEvents_Event {
+        
+        public _SectionEvents_EventProvider(object host) : base(host, typeof(_SectionEvents)) {
+        }
+        
+        public event _SectionEvents_ClickEventHandler Click {
+            add { this.Advise(value, new _SectionEvents_SinkHelper { ClickHandler = value }); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event _SectionEvents_DblClickEventHandler DblClick {
+            add { this.Advise(value, new _SectionEvents_SinkHelper { DblClickHandler = value }); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event _SectionEvents_MouseDownEventHandler MouseDown {
+            add { this.Advise(value, new _SectionEvents_SinkHelper { MouseDownHandler = value }); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event _SectionEvents_MouseMoveEventHandler MouseMove {
+            add { this.Advise(value, new _SectionEvents_SinkHelper { MouseMoveHandler = value }); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event _SectionEvents_MouseUpEventHandler MouseUp {
+            add { this.Advise(value, new _SectionEvents_SinkHelper { MouseUpHandler = value }); }
+            remove { this.Unadvise(value); }
+        }
+    }
+    
+    /// <summary>
+    /// A sink of _SectionEvents that forwards each call to its handler, where one is set; where none
+    /// is, it answers 0 in each out parameter and leaves the in/out ones as they came.
+    /// </summary>
+    internal sealed class _SectionEvents_SinkHelper : _SectionEvents {
+        
+        public _SectionEvents_ClickEventHandler ClickHandler;
+        
+        public _SectionEvents_DblClickEventHandler DblClickHandler;
+        
+        public _SectionEvents_MouseDownEventHandler MouseDownHandler;
+        
+        public _SectionEvents_MouseMoveEventHandler MouseMoveHandler;
+        
+        public _SectionEvents_MouseUpEventHandler MouseUpHandler;
+        
+        public void Click() {
+            this.ClickHandler?.Invoke();
+        }
+        
+        public void DblClick(out short Cancel) {
+            if (this.DblClickHandler != null) {
+                this.DblClickHandler(out Cancel);
+            }
+            else {
+                Cancel = 0;
+            }
+        }
+        
+        public void MouseDown([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Button, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Shift, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float X, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float Y) {
+            this.MouseDownHandler?.Invoke(ref Button, ref Shift, ref X, ref Y);
+        }
+        
+        public void MouseMove([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Button, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Shift, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float X, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float Y) {
+            this.MouseMoveHandler?.Invoke(ref Button, ref Shift, ref X, ref Y);
+        }
+        
+        public void MouseUp([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Button, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Shift, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float X, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float Y) {
+            this.MouseUpHandler?.Invoke(ref Button, ref Shift, ref X, ref Y);
+        }
+    }
+    
+    /// <summary>
+    /// Joins the events of _SectionInReportEvents_Event to a host object: each handler added gets a sink of its
+    /// own at the object's _SectionInReportEvents connection point.
+    /// </summary>
+    internal sealed class _SectionInReportEvents_EventProvider : _EventProvider, _SectionInReportEvents_Event {
+        
+        public _SectionInReportEvents_EventProvider(object host) : base(host, typeof(_SectionInReportEvents)) {
+        }
+        
+        public event _SectionInReportEvents_FormatEventHandler Format {
+            add { this.Advise(value, new _SectionInReportEvents_SinkHelper { FormatHandler = value }); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event _SectionInReportEvents_PrintEventHandler Print {
+            add { this.Advise(value, new _SectionInReportEvents_SinkHelper { PrintHandler = value }); }
+            remove { this.Unadvise(value); }
+        }
+        
+        public event _SectionInReportEvents_RetreatEventHandler Retreat {
+            add { this.Advise(value, new _SectionInReportEvents_SinkHelper { RetreatHandler = value }); }
+            remove { this.Unadvise(value); }
+        }
+    }
+    
+    /// <summary>
+    /// A sink of _SectionInReportEvents that forwards each call to its handler, where one is set; where none
+    /// is, it answers 0 in each out parameter and leaves the in/out ones as they came.
+    /// </summary>
+    internal sealed class _SectionInReportEvents_SinkHelper : _SectionInReportEvents {
+        
+        public _SectionInReportEvents_FormatEventHandler FormatHandler;
+        
+        public _SectionInReportEvents_PrintEventHandler PrintHandler;
+        
+        public _SectionInReportEvents_RetreatEventHandler RetreatHandler;
+        
+        public void Format(out short Cancel, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short FormatCount) {
+            if (this.FormatHandler != null) {
+                this.FormatHandler(out Cancel, ref FormatCount);
+            }
+            else {
+                Cancel = 0;
+            }
+        }
+        
+        public void Print(out short Cancel, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short PrintCount) {
+            if (this.PrintHandler != null) {
+                this.PrintHandler(out Cancel, ref PrintCount);
+            }
+            else {
+                Cancel = 0;
+            }
+        }
+        
+        public void Retreat() {
+            this.RetreatHandler?.Invoke();
+        }
     }
 }

@@ -38,9 +38,9 @@ namespace Host {
     }
     
     /// <summary>
-    /// A report: drawing and printing go to its page log; text is measured in a fixed cell.
+    /// A report that serves _ReportEvents: drawing and printing go to its page log; text is measured in a fixed cell.
     /// </summary>
-    public class Report : Named, _Report2 {
+    public class Report : EventSource, _Report2 {
         
         /// Twips of one character's width and of one line's height.
         public const float CellWidth = 120, LineHeight = 240;
@@ -57,7 +57,7 @@ namespace Host {
         
         public Printer Printer;
         
-        public Report(string name) : base(name) {
+        public Report(string name) : base(name, typeof(_ReportEvents)) {
         }
         
         public void Circle(short flags, float X, float Y, float radius, int color, float start, float end, float aspect) {
@@ -127,9 +127,12 @@ namespace Host {
         }
     }
     
-    public class Section : Named, _Section {
+    /// <summary>
+    /// A section that serves _SectionEvents and _SectionInReportEvents.
+    /// </summary>
+    public class Section : EventSource, _Section {
         
-        public Section(string name) : base(name) {
+        public Section(string name) : base(name, typeof(_SectionEvents), typeof(_SectionInReportEvents)) {
         }
     }
     
