@@ -260,7 +260,8 @@ namespace Access {
     public delegate void _ReportEvents_PageEventHandler();
     
     /// <summary>
-    /// The events of _ReportEvents, one for each of its methods, with the delegates declared above.
+    /// The events of _ReportEvents, one for each of its methods, with the delegates declared
+    /// above.
     /// </summary>
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_ReportEvents), typeof(_ReportEvents_EventProvider))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -393,7 +394,8 @@ namespace Access {
     public delegate void _SectionEvents_MouseUpEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Button, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short Shift, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float X, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref float Y);
     
     /// <summary>
-    /// The events of _SectionEvents, one for each of its methods, with the delegates declared above.
+    /// The events of _SectionEvents, one for each of its methods, with the delegates declared
+    /// above.
     /// </summary>
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_SectionEvents), typeof(_SectionEvents_EventProvider))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
