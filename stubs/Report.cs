@@ -38,7 +38,8 @@ namespace Host {
     }
     
     /// <summary>
-    /// A report that serves _ReportEvents: drawing and printing go to its page log; text is measured in a fixed cell.
+    /// A report that serves _ReportEvents: drawing and printing go to its page log; text is
+    /// measured in a fixed cell.
     /// </summary>
     public class Report : EventSource, _Report2 {
         
