@@ -5,7 +5,7 @@ namespace Access {
     
     /// TypeLibrary._Report2
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4176)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("32A1C62A-D374-11D3-8D21-0050048383FB")]
     public interface _Report2 : System.Collections.IEnumerable {
         
@@ -99,7 +99,7 @@ namespace Access {
         /// marshaler stops enumeration from binding.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         System.Collections.IEnumerator GetEnumerator();
@@ -110,7 +110,7 @@ namespace Access {
         ///Return Type: Variant
         ///
         [System.Runtime.InteropServices.DispIdAttribute(-5)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         object _Evaluate([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrExpr, [System.Runtime.InteropServices.InAttribute()] ref object[] ppsa);
@@ -141,7 +141,7 @@ namespace Access {
     /// called here, so it declares none; its GUID is this library's own.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("A565C7C6-4A44-4683-B8F8-944FDD8EBC58")]
     public interface GroupLevel {
     }
@@ -151,7 +151,7 @@ namespace Access {
     /// declares none; its GUID is this library's own.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("BB937B56-0A9C-4C73-B80B-0A8D263031CE")]
     public interface Printer {
     }
@@ -159,7 +159,7 @@ namespace Access {
     /// EventInterfaceTypeLibrary._ReportEvents
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("BC9E4357-F037-11CD-8701-00AA003F0F07")]
     public interface _ReportEvents {
         
@@ -265,7 +265,7 @@ namespace Access {
     /// </summary>
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_ReportEvents), typeof(_ReportEvents_EventProvider))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface _ReportEvents_Event {
         
         /// Open: Cancel [out]
@@ -292,7 +292,7 @@ namespace Access {
     
     /// TypeLibrary._Section
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("331FDCFC-CF31-11CD-8701-00AA003F0F07")]
     public interface _Section {
         
@@ -302,7 +302,7 @@ namespace Access {
         /// 
         ///
         [System.Runtime.InteropServices.DispIdAttribute(2448)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
     }
@@ -310,7 +310,7 @@ namespace Access {
     /// EventInterfaceTypeLibrary._SectionEvents
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("BC9E4353-F037-11CD-8701-00AA003F0F07")]
     public interface _SectionEvents {
         
@@ -399,7 +399,7 @@ namespace Access {
     /// </summary>
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_SectionEvents), typeof(_SectionEvents_EventProvider))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface _SectionEvents_Event {
         
         /// Click: no arguments
@@ -421,7 +421,7 @@ namespace Access {
     /// EventInterfaceTypeLibrary._SectionInReportEvents
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("BC9E4361-F037-11CD-8701-00AA003F0F07")]
     public interface _SectionInReportEvents {
         
@@ -475,7 +475,7 @@ namespace Access {
     /// </summary>
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_SectionInReportEvents), typeof(_SectionInReportEvents_EventProvider))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface _SectionInReportEvents_Event {
         
         /// Format: Cancel [out], FormatCount [in, out]
@@ -490,7 +490,7 @@ namespace Access {
     
     /// TypeLibrary._SmartTag
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("9D2AB5D3-CD72-4A9A-A72E-2B3492CBD0AE")]
     public interface _SmartTag {
         
@@ -507,7 +507,7 @@ namespace Access {
         /// 
         ///
         [System.Runtime.InteropServices.DispIdAttribute(2448)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
     }
@@ -522,7 +522,7 @@ namespace Access {
     
     /// TypeLibrary._SmartTagAction
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("1560BE9F-0718-42BE-BB2B-D6706593AC40")]
     public interface _SmartTagAction {
         
@@ -539,14 +539,14 @@ namespace Access {
         /// 
         ///
         [System.Runtime.InteropServices.DispIdAttribute(2448)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
     }
     
     /// TypeLibrary._SmartTagActions
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("3836C9EC-E9CB-4817-A738-50B4DD3DDD8D")]
     public interface _SmartTagActions : System.Collections.IEnumerable {
         
@@ -554,7 +554,7 @@ namespace Access {
         ///Return Type: IUnknown*
         ///
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         System.Collections.IEnumerator GetEnumerator();
@@ -565,7 +565,7 @@ namespace Access {
         /// 
         ///
         [System.Runtime.InteropServices.DispIdAttribute(2448)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
     }
@@ -573,7 +573,7 @@ namespace Access {
     /// TypeLibrary._SmartTagProperty
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("Value")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("6A3308EA-73DF-436A-A826-41A1F02186C4")]
     public interface _SmartTagProperty {
         
@@ -590,7 +590,7 @@ namespace Access {
         /// 
         ///
         [System.Runtime.InteropServices.DispIdAttribute(2448)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
     }
@@ -605,7 +605,7 @@ namespace Access {
     
     /// TypeLibrary._SmartTagProperties
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("3A6A13FF-1162-461D-899C-768D025119FB")]
     public interface _SmartTagProperties : System.Collections.IEnumerable {
         
@@ -623,7 +623,7 @@ namespace Access {
         ///Return Type: IUnknown*
         ///
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         System.Collections.IEnumerator GetEnumerator();
@@ -634,14 +634,14 @@ namespace Access {
         /// 
         ///
         [System.Runtime.InteropServices.DispIdAttribute(2448)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
     }
     
     /// TypeLibrary._SmartTags
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("B1F7DE76-AE97-48D9-A4FD-2C172B2BD7A9")]
     public interface _SmartTags : System.Collections.IEnumerable {
         
@@ -658,7 +658,7 @@ namespace Access {
         ///Return Type: IUnknown*
         ///
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(65)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.3300.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         System.Collections.IEnumerator GetEnumerator();
@@ -669,7 +669,7 @@ namespace Access {
         /// 
         ///
         [System.Runtime.InteropServices.DispIdAttribute(2448)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
     }
@@ -687,7 +687,7 @@ namespace Access {
     /// _SectionInReportClass
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Access._SectionInReportEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(34)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("BC9E4360-F037-11CD-8701-00AA003F0F07")]
     public class _SectionInReportClass : _Section, _SectionInReport, _SectionInReportEvents_Event {
@@ -698,7 +698,7 @@ namespace Access {
         /// 
         ///
         [System.Runtime.InteropServices.DispIdAttribute(2448)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool IsMemberSafe([System.Runtime.InteropServices.InAttribute()] int dispid);
         
